@@ -86,7 +86,7 @@ namespace JalvoNix.Excel.Designer
 		/// <summary>
 		/// Fills a table view model with attributes built from metadata.
 		/// </summary>
-		void Build(ITableViewModel tableviewmodel, IEnumerable<AttributeMetadata> metatada);
+		void Build(ITableViewModel tableviewmodel, IEnumerable<AttributeMetadata> metadata);
 		/// <summary>
 		/// Carries state from a previous table model into a freshly built one after a schema
 		/// refresh.
